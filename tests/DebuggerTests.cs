@@ -33,6 +33,6 @@ public class DebuggerTests
             "Error: e", "Error: e (UnityEngine.Object)",
             "Exception: System.Exception: boom", "Exception: System.Exception: boom (UnityEngine.Object)"
         };
-        Assert.Equal(lines.Skip(8 - count), output.ToString().Split(System.Environment.NewLine).SkipLast(1));
+        Assert.Equal(lines.Skip(lines.Length - count), output.ToString().Split(System.Environment.NewLine).SkipLast(1));
     }
 }
